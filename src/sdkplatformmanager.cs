@@ -1,0 +1,18 @@
+public class SDKPlatformManager
+{
+    private static SDKPlatformManager _instance;
+    /// <summary>
+    /// Creates the single shared instance on the first call and reuses it afterwards.
+    /// </summary>
+    public static SDKPlatformManager getInstance()
+    {
+        if (_instance == null)
+        {
+            _instance = new SDKPlatformManager();
+        }
+        return _instance;
+    }
+    public void SDKInit()
+    {
+    }
+}
