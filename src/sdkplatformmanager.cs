@@ -1,3 +1,5 @@
+using UnityEngine;
+
 public class SDKPlatformManager
 {
     private static SDKPlatformManager _instance;
@@ -12,7 +14,10 @@ public class SDKPlatformManager
         }
         return _instance;
     }
-    public void SDKInit()
+    public AndroidJavaObject SDKInit()
     {
+        AndroidJavaObject activity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
+        activity.Call("SDKInit");
+        return activity;
     }
 }
